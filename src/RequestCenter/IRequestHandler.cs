@@ -1,0 +1,7 @@
+namespace RequestCenter
+{
+    public interface IRequestHandler
+    {
+        bool HandleRequest(IRequest request);
+    }
+}
