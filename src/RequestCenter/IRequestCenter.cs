@@ -1,0 +1,6 @@
+namespace RequestCenter
+{
+    public interface IRequestCenter
+    {
+    }
+}
