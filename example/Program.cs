@@ -19,8 +19,8 @@ class Program
     static void Main()
     {
         RequestCenter.RequestCenter.Manager.RegisterHandler(new PrintHandler());
-        bool taken = RequestCenter.RequestCenter.Manager.HandleRequest(new Request() { Facility = "print", Command = "hello" });
-        bool refused = RequestCenter.RequestCenter.Manager.HandleRequest(new Request() { Facility = "mail", Command = "send" });
-        Console.WriteLine("print: " + taken + ", mail: " + refused);
+        bool printTaken = RequestCenter.RequestCenter.Manager.HandleRequest(new Request() { Facility = "print", Command = "hello" });
+        bool mailTaken = RequestCenter.RequestCenter.Manager.HandleRequest(new Request() { Facility = "mail", Command = "send" });
+        Console.WriteLine("print: " + printTaken + ", mail: " + mailTaken);
     }
 }
